@@ -3,6 +3,74 @@
 namespace Before
 {
     /// <summary>
+    /// There are no comments for ChinookModel.Album in the schema.
+    /// </summary>
+    /// <SchemaType>EntityType: ChinookModel.Album</SchemaType>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ChinookModel", Name="Album")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class Album : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// There are no comments for Property AlbumId in the schema.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 AlbumId
+        {
+            get
+            {
+                return _AlbumId;
+            }
+            set
+            {
+                this.ReportPropertyChanging("AlbumId");
+                this._AlbumId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("AlbumId");
+            }
+        }
+        private global::System.Int32 _AlbumId;
+
+        #endregion
+    }
+
+    /// <summary>
+    /// There are no comments for ChinookModel.Customer in the schema.
+    /// </summary>
+    /// <SchemaType>EntityType: ChinookModel.Customer</SchemaType>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ChinookModel", Name="Customer")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class Customer : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// There are no comments for Property CustomerId in the schema.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 CustomerId
+        {
+            get
+            {
+                return _CustomerId;
+            }
+            set
+            {
+                this.ReportPropertyChanging("CustomerId");
+                this._CustomerId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("CustomerId");
+            }
+        }
+        private global::System.Int32 _CustomerId;
+
+        #endregion
+    }
+
+    /// <summary>
     /// There are no comments for ChinookModel.Genre in the schema.
     /// </summary>
     /// <SchemaType>EntityType: ChinookModel.Genre</SchemaType>

@@ -1,5 +1,19 @@
 #pragma warning disable 1591
 
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__Track__AlbumId__286302EC", "Album", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::Before.Album), "Track", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Before.Track))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__Track__GenreId__2A4B4B5E", "Genre", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::Before.Genre), "Track", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Before.Track))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__Track__MediaType__29572725", "MediaType", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Before.MediaType), "Track", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Before.Track))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__Invoice__Custome__2D27B809", "Customer", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Before.Customer), "Invoice", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Before.Invoice))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__InvoiceLi__Invoi__2F10007B", "Invoice", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Before.Invoice), "InvoiceLine", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Before.InvoiceLine))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__InvoiceLi__Track__2E1BDC42", "Track", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::Before.Track), "InvoiceLine", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Before.InvoiceLine))]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "PlaylistTrack", "Playlist", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Before.Playlist), "Track", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::Before.Track))]
+
+#endregion
+
 namespace Before
 {
     /// <summary>
